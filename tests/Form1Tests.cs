@@ -40,24 +40,25 @@ namespace VB_Trainer.Tests
             game.WaitForExit();
         }
 
+        private FileStream Memory(int address, FileAccess access)
+        {
+            var memory = new FileStream("/proc/" + game.Id + "/mem", FileMode.Open, access);
+            memory.Seek(address, SeekOrigin.Begin);
+            return memory;
+        }
+
         private int Peek(int address)
         {
             byte[] buffer = new byte[4];
-            using (var memory = new FileStream("/proc/" + game.Id + "/mem", FileMode.Open, FileAccess.Read))
-            {
-                memory.Seek(address, SeekOrigin.Begin);
+            using (var memory = Memory(address, FileAccess.Read))
                 memory.Read(buffer, 0, 4);
-            }
             return BitConverter.ToInt32(buffer, 0);
         }
 
         private void Poke(int address, int value)
         {
-            using (var memory = new FileStream("/proc/" + game.Id + "/mem", FileMode.Open, FileAccess.Write))
-            {
-                memory.Seek(address, SeekOrigin.Begin);
+            using (var memory = Memory(address, FileAccess.Write))
                 memory.Write(BitConverter.GetBytes(value), 0, 4);
-            }
         }
 
         private T Find<T>(string name) where T : Control
