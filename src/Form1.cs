@@ -656,9 +656,7 @@ namespace VB_Trainer
         {
             try
             {
-                int f;
-                f = Conversions.ToInteger("manhunt");
-                FileSystem.Write(f, 6928094, 362696240496L, 4);
+                ReadWritingMemory.WriteLong("manhunt", 6928094, 362696240496L, 4);
             }
             catch (Exception ex)
             {
@@ -706,7 +704,7 @@ namespace VB_Trainer
             string a = StringToHex("/global/charpak/TRMP_PC.TXD");
             try
             {
-                ReadWritingMemory.WriteInteger("manhunt", 7576617, Conversions.ToInteger(a), 4);
+                ReadWritingMemory.WriteHex("manhunt", 7576617, a);
             }
             catch (Exception ex)
             {

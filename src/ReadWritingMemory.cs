@@ -45,6 +45,20 @@ namespace VB_Trainer
             Write(processName, address, BitConverter.GetBytes(value), nsize);
         }
 
+        public static void WriteLong(string processName, int address, long value, int nsize)
+        {
+            Write(processName, address, BitConverter.GetBytes(value), nsize);
+        }
+
+        // Writes the bytes that a string of hex digits spells, two digits a byte.
+        public static void WriteHex(string processName, int address, string hex)
+        {
+            byte[] value = new byte[hex.Length / 2];
+            for (int i = 0; i < value.Length; i++)
+                value[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+            Write(processName, address, value, value.Length);
+        }
+
         public static int ReadInteger(string processName, int address, int nsize)
         {
             byte[] buffer = new byte[4];
