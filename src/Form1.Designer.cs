@@ -145,7 +145,7 @@ namespace VB_Trainer
             Label2.Name = "Label2";
             Label2.Size = new System.Drawing.Size(397, 13);
             Label2.TabIndex = 1;
-            Label2.Text = "Once you hit the button, only way to close the window is by killing it!";
+            Label2.Text = "Once you hit the button, FX Mode stays forced until the game is closed!";
             // 
             // fxModeBut
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
@@ -715,12 +716,15 @@ namespace VB_Trainer
 
         private void fxModeBut_Click(object sender, EventArgs e)
         {
-            int currItem = ReadWritingMemory.ReadInteger("manhunt", 8188144, 4);
             try
             {
+                int currItem = ReadWritingMemory.ReadInteger("manhunt", 8188144, 4);
                 TextBox1.Text = Conversions.ToString(currItem);
-                while (true)
-                    ReadWritingMemory.WriteInteger("manhunt", 8188144, 1, 4);
+                Task.Run(() =>
+                {
+                    while (true)
+                        ReadWritingMemory.WriteInteger("manhunt", 8188144, 1, 4);
+                });
             }
             catch (Exception ex)
             {

@@ -131,32 +131,27 @@ namespace VB_Trainer.Tests
         }
 
         [Fact]
-        public void ForceFxModeShowsTheValueAndHoldsOneUntilTheGameStops()
+        public void ForceFxModeShowsTheValueAndHoldsOneWithoutBlockingTheWindow()
         {
             StartGame();
             Poke(8188144, 7);
-            bool held = false;
-            var watcher = new Thread(() =>
-            {
-                SpinWait.SpinUntil(() => Peek(8188144) == 1, 5000);
-                Poke(8188144, 0);
-                held = SpinWait.SpinUntil(() => Peek(8188144) == 1, 5000);
-                StopGame();
-            });
-            watcher.Start();
-            Click("fxModeBut");
-            watcher.Join();
+            using (new System.Threading.Timer(_ => StopGame(), null, 5000, Timeout.Infinite))
+                Click("fxModeBut");
+            Assert.False(game.HasExited);
             Assert.Equal("7", Find<TextBox>("TextBox1").Text);
-            Assert.True(held);
+            Assert.True(SpinWait.SpinUntil(() => Peek(8188144) == 1, 5000));
+            Poke(8188144, 0);
+            Assert.True(SpinWait.SpinUntil(() => Peek(8188144) == 1, 5000));
         }
 
         [Fact]
-        public void SwitchTogglesWithNoGameRunning()
+        public void SwitchAndForceFxModeRunWithNoGame()
         {
             CheckBox box = Find<CheckBox>("debugBox");
             box.Checked = true;
             box.Checked = false;
             Assert.False(box.Checked);
+            Click("fxModeBut");
         }
     }
 }
