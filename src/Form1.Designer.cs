@@ -94,7 +94,7 @@ namespace VB_Trainer
             about.TabIndex = 10;
             about.Text = "About";
             about.UseVisualStyleBackColor = true;
-            about.Click += Button1_Click_1;
+            about.Click += about_Click;
             // 
             // toolTip1
             // 

@@ -635,7 +635,7 @@ namespace VB_Trainer
             }
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void about_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Created by jdoe_modder");
         }
