@@ -5,13 +5,12 @@ using System.Threading.Tasks;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using VB_Trainer;
 
 namespace VB_Trainer
 {
     public partial class Form1 : Form
     {
-        public Form1() : base()
+        public Form1()
         {
             Load += Form1_Load;
             InitializeComponent();
@@ -20,7 +19,7 @@ namespace VB_Trainer
         public string StringToHex(string text)
         {
             string sp = null;
-            for (int i = 0, loopTo = text.Length - 1; i <= loopTo; i++)
+            for (int i = 0; i < text.Length; i++)
                 sp += Strings.Asc(text.Substring(i, 1)).ToString("x").ToUpper();
             return sp;
         }
