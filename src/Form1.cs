@@ -18,10 +18,10 @@ namespace VB_Trainer
 
         public string StringToHex(string text)
         {
-            string sp = null;
+            string hex = null;
             for (int i = 0; i < text.Length; i++)
-                sp += Strings.Asc(text.Substring(i, 1)).ToString("x").ToUpper();
-            return sp;
+                hex += Strings.Asc(text.Substring(i, 1)).ToString("x").ToUpper();
+            return hex;
         }
 
         private Process[] p;
@@ -701,10 +701,10 @@ namespace VB_Trainer
 
         private void trmpBTN_Click(object sender, EventArgs e)
         {
-            string a = StringToHex("/global/charpak/TRMP_PC.TXD");
+            string hex = StringToHex("/global/charpak/TRMP_PC.TXD");
             try
             {
-                ReadWritingMemory.WriteHex("manhunt", 7576617, a);
+                ReadWritingMemory.WriteHex("manhunt", 7576617, hex);
             }
             catch (Exception ex)
             {
